@@ -2,6 +2,10 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class PlatformMover : MonoBehaviour {
+	public float speed;
+	public Vector3 moveDistance;
+	private Vector3 start;
+	private Vector3 end;
 	public PlatformMover() => speed = 0.1f;
 	
 	public virtual void Start() {

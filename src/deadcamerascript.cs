@@ -2,6 +2,7 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class deadcamerascript : MonoBehaviour {
+	public Texture loading;
 	public deadcamerascript() {}
 	
 	/// <summary>
